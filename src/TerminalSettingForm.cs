@@ -150,8 +150,9 @@ namespace SerialPortInfo
             // checking.
             if(this.DialogResult == System.Windows.Forms.DialogResult.OK )
             {
-                // Only an empty box is refused. Setting e.Cancel keeps the dialog open.
-                if( this.cmbBaud.Text == "" )
+                // A box that reads as 0 (empty, not an integer or too large) is refused. Setting
+                // e.Cancel keeps the dialog open.
+                if( this.Baud == 0 )
                 {
                     MessageBox.Show("Please input a baud");
                     e.Cancel = true ;

@@ -124,13 +124,19 @@ namespace SerialPortInfo.Tests
             Assert.StartsWith("Baud=12345 ", printed);
         }
 
-        [Fact]
-        public void EmptyBaudIsRefusedAndTheDialogStaysOpen()
+        [Theory]
+        [InlineData("")]
+        [InlineData("abc")]
+        public void EmptyOrNotAnIntBaudIsRefusedAndTheDialogStaysOpen(string text)
         {
             Form message = null;
             bool stillOpen = false;
             string printed = Start(new[] { "Putty" },
-                () => Press("btnOK"),
+                () =>
+                {
+                    Find<ComboBox>(Dialog, "cmbBaud").Text = text;
+                    Press("btnOK");
+                },
                 () =>
                 {
                     message = Application.OpenForms.Cast<Form>().Single(form => !(form is TerminalSettingForm));
